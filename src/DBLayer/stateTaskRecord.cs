@@ -113,6 +113,52 @@ public class stateTaskTypeService : refNsiServiceType {
     }
 }
 
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+public class stateTaskTypeServicePayment {
+    
+    private stateTaskTypeServicePaymentPriceEnactment priceEnactmentField;
+
+    public stateTaskTypeServicePaymentPriceEnactment priceEnactment {
+        get {
+            return this.priceEnactmentField;
+        }
+        set {
+            this.priceEnactmentField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+public class stateTaskTypeServicePaymentPriceEnactment {
+    
+    private refNsiOgsSoftType authorField;
+
+    public refNsiOgsSoftType author {
+        get {
+            return this.authorField;
+        }
+        set {
+            this.authorField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+public class stateTaskTypeServiceReportRequirements {
+}
+
 namespace DBLayer
 {
 

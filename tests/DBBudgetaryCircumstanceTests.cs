@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SQLite;
 using System.IO;
 using DBLayer;
 using Xunit;
@@ -152,6 +153,16 @@ public class DBBudgetaryCircumstanceTests : IDisposable
         Assert.Equal(kept, Assert.Single(DBBudgetaryCircumstance.GetBudgetaryMainList()).BudgetaryCircumstanceMainId);
         Assert.Empty(DBBudgetaryCircumstance.GetBudgetaryCircumstanceList(deleted));
         Assert.Single(DBBudgetaryCircumstance.GetBudgetaryCircumstanceList(kept));
+    }
+
+    [Fact]
+    public void ReadsOnMissingTablesThrowTheDatabaseError()
+    {
+        DBAdapter.ExecuteSQLCommand("DROP TABLE BudgetaryCircumstance; DROP TABLE BudgetaryCircumstanceMain;");
+
+        Assert.Throws<SQLiteException>(() => DBBudgetaryCircumstance.GetBudgetaryCircumstance(1));
+        Assert.Throws<SQLiteException>(() => DBBudgetaryCircumstance.GetBudgetaryCircumstanceList(1));
+        Assert.Throws<SQLiteException>(() => DBBudgetaryCircumstance.GetBudgetaryMainList());
     }
 
     [Fact]

@@ -106,7 +106,7 @@ namespace DBLayer
                 }
                 finally
                 {
-                    reader.Close();
+                    if (reader != null) reader.Close();
                 }
             }
             return budgetaryItem;
@@ -145,7 +145,7 @@ namespace DBLayer
                 }
                 finally
                 {
-                    reader.Close();
+                    if (reader != null) reader.Close();
                 }
             }
             return list;
@@ -179,7 +179,7 @@ namespace DBLayer
                 }
                 finally
                 {
-                    reader.Close();
+                    if (reader != null) reader.Close();
                 }
             }
             return list;

@@ -57,18 +57,18 @@ namespace DBLayer
         /// </summary>
         public static void DeleteBudgetaryCircumstanceMain(int budgetaryCircumstanceMainId)
         {
-            string e = string.Format(@"DELETE FROM BudgetaryCircumstanceMain where BudgetaryCircumstanceMainId={0}"
+            string s = string.Format(@"DELETE FROM BudgetaryCircumstanceMain where BudgetaryCircumstanceMainId={0}"
                 , budgetaryCircumstanceMainId
                 );
-            DBAdapter.ExecuteSQLCommand(e);
+            DBAdapter.ExecuteSQLCommand(s);
         }
 
         public static void DeleteBudgetaryCircumstanceByMainId(int budgetaryMainId)
         {
-            string e = string.Format(@"DELETE FROM BudgetaryCircumstance where BudgetaryCircumstanceMainId={0}"
+            string s = string.Format(@"DELETE FROM BudgetaryCircumstance where BudgetaryCircumstanceMainId={0}"
                 , budgetaryMainId
                 );
-            DBAdapter.ExecuteSQLCommand(e);
+            DBAdapter.ExecuteSQLCommand(s);
         }
 
         /// <summary>
